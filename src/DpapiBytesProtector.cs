@@ -1,5 +1,3 @@
-using ABLicenseCheck;
-
 namespace ABLicenseCheck;
 
 /// <summary>
