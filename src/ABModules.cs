@@ -8,11 +8,11 @@ public static class ABModules
 {
     // ── EPARAGON ──────────────────────────────────────────────────────────
     public const string EparagonSellasist = "EPARAGON_SELLASIST";
+    public const string EparagonApilo = "EPARAGON_APILO";
     /// <summary>
     /// Key strings differ from member names (EPARAGON_BL rather than EPARAGON_BASELINKER), so
     /// compare against the string value, never the constant name.
     /// </summary>
-    public const string EparagonApilo = "EPARAGON_APILO";
     public const string EparagonBaselinker = "EPARAGON_BL";
     /// <summary>
     /// Suffixes carry no module name of their own and are not listed in AbFiscalEparagon; they only
